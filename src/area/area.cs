@@ -320,6 +320,14 @@ namespace pomelo.area
       => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
 
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"VipInfo")]
+  public class VipInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
   /// <summary>
   /// Order push with seven optional fields; an absent order string reads as "", not null.
   /// </summary>
@@ -406,6 +414,14 @@ namespace pomelo.area
       get { return _orderList; }
     }
 
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RechargeUnreadOrderInfo")]
+  public class RechargeUnreadOrderInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }

@@ -1,0 +1,39 @@
+// Pet messages that the other files name but whose fields they never read or set. Each one
+// declares no fields: whatever a sender puts inside it is kept in its extension object and
+// written back unchanged when the outer message is encoded again.
+namespace pomelo.pet
+{
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Pet")]
+    public class Pet : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PetAptitude")]
+    public class PetAptitude : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PetSkill")]
+    public class PetSkill : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PetSceneInfo")]
+    public class PetSceneInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+}
