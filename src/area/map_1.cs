@@ -309,8 +309,8 @@ namespace pomelo.area
     }
 
     /// <summary>
-    /// The only required field in these contracts. s2c_code is always written even when zero, and
-    /// protobuf-net fails to deserialize a payload that lacks tag 1.
+    /// The only required field in these contracts. s2c_code is always written even when zero, but
+    /// protobuf-net does not check for it on read: a payload that lacks tag 1 decodes as code 0.
     /// </summary>
     [System.Serializable]
     [ProtoBuf.ProtoContractAttribute(Name = "EnterGameResponse")]

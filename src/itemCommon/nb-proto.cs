@@ -537,8 +537,8 @@ namespace pomelo.area {
         private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
         /// s2c_code has no initializer and no DefaultValueAttribute because it is required.
-        /// protobuf-net always writes it, even when it is 0, and deserializing a message that lacks
-        /// it fails. Removing IsRequired would make 0 indistinguishable from a missing code.
+        /// protobuf-net always writes it, even when it is 0, but a message that lacks it still
+        /// deserializes, as 0. Removing IsRequired would stop a 0 code from being sent at all.
         /// </summary>
         private int _s2c_code;
         /// <summary>
@@ -546,8 +546,8 @@ namespace pomelo.area {
         /// </summary>
         private string _s2c_msg = "";
         /// <summary>
-        /// Keep IsRequired = true here and in the other responses. Peers built with the same
-        /// contract reject a message whose code field is missing.
+        /// Keep IsRequired = true here and in the other responses. A peer whose reader enforces
+        /// required fields rejects a message whose code field is missing.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"s2c_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int s2c_code
@@ -661,8 +661,8 @@ namespace pomelo.area {
     {
         private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// There is no initializer because the field is required. A message without it fails to
-        /// deserialize instead of reading as slot 0.
+        /// There is no initializer because the field is required. protobuf-net does not check for
+        /// it on read, so a message without it reads as slot 0.
         /// </summary>
         private int _pos;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -9,8 +9,8 @@ namespace pomelo.relation
     private global::ProtoBuf.IExtension extensionObject;
 
     /// <summary>
-    /// IsRequired with no DefaultValue means protobuf-net writes rid even when it is 0, and a
-    /// message missing tag 1 fails to deserialize.
+    /// IsRequired with no DefaultValue means protobuf-net writes rid even when it is 0; a
+    /// message missing tag 1 still deserializes, with rid 0.
     /// </summary>
     private int _rid;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"rid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -212,8 +212,8 @@ namespace pomelo.relation
   }
 
   /// <summary>
-  /// Pairs an op code with one Relation; both fields are required, so a message missing either tag
-  /// fails to deserialize.
+  /// Pairs an op code with one Relation; both fields are required, but protobuf-net does not check
+  /// them on read: a missing op reads as 0 and a missing relation as null.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RelationOP")]
   public class RelationOP : global::ProtoBuf.IExtensible
@@ -227,8 +227,8 @@ namespace pomelo.relation
     }
 
     /// <summary>
-    /// Required but with no initializer, so a new instance holds null until it is set, and writing
-    /// it in that state fails in protobuf-net.
+    /// Required but with no initializer, so a new instance holds null until it is set; protobuf-net
+    /// writes it in that state without tag 2.
     /// </summary>
     private Relation _relation;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"relation", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -321,7 +321,7 @@ namespace pomelo.relation
 
     /// <summary>
     /// Required string with no initializer: a new card holds null here, and it must be set before
-    /// serializing or the write fails.
+    /// serializing, or protobuf-net writes the card without tag 5.
     /// </summary>
     private string _name;
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
